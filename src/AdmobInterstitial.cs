@@ -23,7 +23,7 @@ public class AdmobInterstitial : MonoBehaviour
 	{
 		// bol_ lets the ad display only once per instance; Update polls the plugin every frame
 		// until the interstitial reports loaded.
-		if ((jo.Call<bool> ("isInterstitialLoaded") && bol_)) {
+		if (jo.Call<bool> ("isInterstitialLoaded") && bol_) {
 			bol_ =false;
 			jo.Call("displayInterstitial",new object[]{});
 		}
