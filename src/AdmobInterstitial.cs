@@ -6,7 +6,7 @@ public class AdmobInterstitial : MonoBehaviour
 	static AdmobInterstitial s_Controller;
 	static AndroidJavaObject jo;
 	public static string InterUnit_Id = "YOUR_ADMOB_INTERSTITIAL_UNIT_ID";
-	public bool bol_ =true;
+	public bool showAd =true;
 	static int iTime;
 	
 	public void Awake()
@@ -21,10 +21,10 @@ public class AdmobInterstitial : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		// bol_ lets the ad display only once per instance; Update polls the plugin every frame
+		// showAd lets the ad display only once per instance; Update polls the plugin every frame
 		// until the interstitial reports loaded.
-		if (jo.Call<bool> ("isInterstitialLoaded") && bol_) {
-			bol_ =false;
+		if (jo.Call<bool> ("isInterstitialLoaded") && showAd) {
+			showAd =false;
 			jo.Call("displayInterstitial",new object[]{});
 		}
 	}
